@@ -1,0 +1,38 @@
+using GoogleMobileAds.Api;
+using UnityEngine;
+
+public class AdScriptBanner : MonoBehaviour
+{
+    void Start()
+    {
+       showBannerAd();
+    }
+
+    void showBannerAd()
+    {
+         #if UNITY_ANDROID
+        string adUnitId = "YOUR_BANNER_AD_UNIT_ID";
+        #elif UNITY_IPHONE
+        string adUnitId = "YOUR_INTERSTITIAL_AD_UNIT_ID";
+        #else
+        string adUnitId = "unexpected_platform";
+        #endif
+
+        
+        
+        AdRequest request = new AdRequest.Builder().AddTestDevice("SIMULATOR").AddTestDevice("YOUR_TEST_DEVICE_ID").Build();
+
+
+        BannerView bannerAd = new BannerView(adUnitId, AdSize.Banner, AdPosition.Bottom);
+        bannerAd.LoadAd(request);
+
+    }    
+
+    // Update is called once per frame
+    void Update()
+    {
+        
+    }
+
+
+}
