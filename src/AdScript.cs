@@ -15,8 +15,9 @@ public class AdScript : MonoBehaviour
     // Update is called once per frame
     void Update()
     {
-        if (interstitial.IsLoaded())
+        if (!hasShownAdOneTime && interstitial.IsLoaded())
         {
+            hasShownAdOneTime = true;
             interstitial.Show();
             Debug.Log("SHOW AD XXX");
         }

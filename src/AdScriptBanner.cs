@@ -3,6 +3,8 @@ using UnityEngine;
 
 public class AdScriptBanner : MonoBehaviour
 {
+    private BannerView bannerAd;
+
     void Start()
     {
        showBannerAd();
@@ -13,7 +15,7 @@ public class AdScriptBanner : MonoBehaviour
          #if UNITY_ANDROID
         string adUnitId = "YOUR_BANNER_AD_UNIT_ID";
         #elif UNITY_IPHONE
-        string adUnitId = "YOUR_INTERSTITIAL_AD_UNIT_ID";
+        string adUnitId = "YOUR_BANNER_AD_UNIT_ID";
         #else
         string adUnitId = "unexpected_platform";
         #endif
@@ -23,7 +25,7 @@ public class AdScriptBanner : MonoBehaviour
         AdRequest request = new AdRequest.Builder().AddTestDevice("SIMULATOR").AddTestDevice("YOUR_TEST_DEVICE_ID").Build();
 
 
-        BannerView bannerAd = new BannerView(adUnitId, AdSize.Banner, AdPosition.Bottom);
+        bannerAd = new BannerView(adUnitId, AdSize.Banner, AdPosition.Bottom);
         bannerAd.LoadAd(request);
 
     }    
@@ -34,5 +36,9 @@ public class AdScriptBanner : MonoBehaviour
         
     }
 
+    void OnDestroy()
+    {
+        bannerAd.Destroy();
+    }
 
 }

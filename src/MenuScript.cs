@@ -36,13 +36,13 @@ public class MenuScript : MonoBehaviour {
 	public void moreBtnScript()
 	{
 		GetComponent<AudioSource>().Play ();
-		Application.OpenURL ("https://play.google.com/store/apps/details?id=com.example.realbussimulator");
+		Application.OpenURL ("https://developer.example/");
 	}
 
 	public void rateBtnScript()
 	{
 		GetComponent<AudioSource>().Play ();
-		Application.OpenURL ("https://developer.example/");
+		Application.OpenURL ("https://play.google.com/store/apps/details?id=com.example.realbussimulator");
 
 	}
 

@@ -67,4 +67,9 @@ public class BannerView
     {
         Debug.Log(message);
     }
+
+    public void Destroy()
+    {
+        Debug.Log("destroy banner");
+    }
 }

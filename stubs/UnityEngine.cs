@@ -13,7 +13,7 @@ public class MonoBehaviour
         return new T();
     }
 
-    // Calls this script's method of that name, public or not, where it has one.
+    // Calls this script's method of that name, public or not, if it has one.
     public void SendMessage(string methodName)
     {
         GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)?.Invoke(this, null);

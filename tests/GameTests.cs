@@ -2,12 +2,10 @@ using System;
 using System.IO;
 using Xunit;
 
-// One class, as the tests share the console and Input.
 public class GameTests
 {
     private const string DialogShown = "\nmenu False, exit dialog True";
 
-    // Runs the program on this input and returns what it printed.
     private static string Run(string input)
     {
         StringWriter output = new StringWriter();
@@ -38,8 +36,8 @@ public class GameTests
     [Theory]
     [InlineData("noBtnScript", "menu True, exit dialog False")]
     [InlineData("playBtnScript", "load scene 1" + DialogShown)]
-    [InlineData("moreBtnScript", "open https://play.google.com/store/apps/details?id=com.example.realbussimulator" + DialogShown)]
-    [InlineData("rateBtnScript", "open https://developer.example/" + DialogShown)]
+    [InlineData("moreBtnScript", "open https://developer.example/" + DialogShown)]
+    [InlineData("rateBtnScript", "open https://play.google.com/store/apps/details?id=com.example.realbussimulator" + DialogShown)]
     [InlineData("yesBtnScript", "quit" + DialogShown)]
     public void EachButtonPlaysTheClickSoundThenDoesItsAct(string button, string act)
     {
